@@ -21,4 +21,20 @@ public class ShellTests(WebApplicationFactory<Program> factory) : IClassFixture<
     }
   }
 
+  [Theory]
+  [InlineData("/warehouse/stock-inventory", "warehouse-stock-inventory-mng")]
+  [InlineData("/warehouse/stock-warehouse", "warehouse-stock-warehouse-mng")]
+  [InlineData("/warehouse/stock-location", "warehouse-stock-location-mng")]
+  public async Task PageOpensThroughItsViewWithItsStylesheetsAndBundles(string path, string folder)
+  {
+    var response = await factory.CreateClient().GetAsync(path);
+    var html = await response.Content.ReadAsStringAsync();
+    Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+    Assert.Contains("<app-root></app-root>", html);
+    Assert.Contains("<link rel=\"stylesheet\" href=\"/modules/admin-css/admin.min.css\" />", html);
+    var runtime = html.IndexOf($"<script src=\"/modules/{folder}/runtime.js\">");
+    var polyfills = html.IndexOf($"<script src=\"/modules/{folder}/polyfills.js\">");
+    var main = html.IndexOf($"<script src=\"/modules/{folder}/main.js\">");
+    Assert.True(runtime >= 0 && runtime < polyfills && polyfills < main);
+  }
 }
